@@ -15,7 +15,7 @@ public class AdScriptTests
     }
 
     [Fact]
-    public void StartShowsTheBannerOnlyInMain()
+    public void StartShowsTheBannerInMain()
     {
         Assert.Equal("Banner YOUR_BANNER_AD_UNIT_ID|" + Interstitial + Interstitial, Run("Main"));
     }
