@@ -68,6 +68,7 @@ public class AdScript : MonoBehaviour
     // после показа межстраничной рекламы - инициируем новый запрос многократного показа
     private void Interstitial_OnAdClosed(object sender, EventArgs e)
     {
+        interstitial.Destroy();
         RequestInterstitialAds();
     }
 }
