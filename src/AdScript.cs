@@ -27,11 +27,11 @@ public class AdScript : MonoBehaviour
     {
         string bannerID = "YOUR_BANNER_AD_UNIT_ID";
 
-        AdRequest request2 = new AdRequest.Builder().Build();
+        AdRequest request = new AdRequest.Builder().Build();
         if (Application.loadedLevelName == "Main")
         {
             BannerView bannerView = new BannerView(bannerID, AdSize.SmartBanner, AdPosition.Bottom);
-            bannerView.LoadAd(request2);
+            bannerView.LoadAd(request);
         }
 
     }
@@ -57,11 +57,11 @@ public class AdScript : MonoBehaviour
 
         interstitial = new InterstitialAd(adUnitId);
 
-        AdRequest request3 = new AdRequest.Builder().Build();
+        AdRequest request = new AdRequest.Builder().Build();
 
         interstitial.OnAdClosed += Interstitial_OnAdClosed;
 
-        interstitial.LoadAd(request3);
+        interstitial.LoadAd(request);
 
     }
 
